@@ -1,0 +1,24 @@
+using UnityEngine;
+namespace PrineRen
+{
+    public partial class control_component : MonoBehaviour
+    {
+        void Start()
+        {
+
+        }
+        // Update is called once per frame
+        void Update()
+        {
+            if (Rot.transform.localEulerAngles.x >= 45f)
+            {
+                Comp.SetActive(false);
+                Comp2.SetActive(true);
+            }
+            else {
+                Comp.SetActive(true);
+                Comp2.SetActive(false);
+            }
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using BepInEx;
+using BepInEx.Logging;
+using HarmonyLib;
+using System.IO;
+using System.Reflection;
+using UnityEngine;
+namespace DalbeTia.Dshk
+{
+    [BepInPlugin(PluginInfo.PLUGIN_GUID, PluginInfo.PLUGIN_NAME, PluginInfo.PLUGIN_VERSION)]
+
+    public partial class DshkPlugin : BaseUnityPlugin
+    {
+
+        static string basePath = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+        private void Awake()
+        {
+            Logger = base.Logger;
+            LoadAssets();
+        }
+        private void LoadAssets()
+        {
+
+            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "DalbeTia.Dshk");
+            OtherLoader.OtherLoader.RegisterDirectLoad(basePath, "DalbeTia.Dshk", "", "", "dshk", "");
+        }
+    }
+    
+}
