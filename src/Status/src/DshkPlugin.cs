@@ -10,7 +10,7 @@ namespace DalbeTia.Dshk
 
     public partial class DshkPlugin : BaseUnityPlugin
     {
-
+        internal new static ManualLogSource Logger;
         static string basePath = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
         private void Awake()
         {
@@ -24,5 +24,5 @@ namespace DalbeTia.Dshk
             OtherLoader.OtherLoader.RegisterDirectLoad(basePath, "DalbeTia.Dshk", "", "", "dshk", "");
         }
     }
-    
+    static class PluginInfo { public const string PLUGIN_GUID = "DalbeTia.Dshk", PLUGIN_NAME = "Dshk", PLUGIN_VERSION = "1.0.0"; }
 }

@@ -3,6 +3,7 @@ namespace PrineRen
 {
     public partial class control_component : MonoBehaviour
     {
+        public GameObject Rot, Comp, Comp2;
         void Start()
         {
 
