@@ -11,7 +11,7 @@ namespace DalbeTia.Dshk
     public partial class DshkPlugin : BaseUnityPlugin
     {
         internal new static ManualLogSource Logger;
-        static string basePath = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+        static string basePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
         private void Awake()
         {
             Logger = base.Logger;
