@@ -20,8 +20,8 @@ namespace DalbeTia.Dshk
         private void LoadAssets()
         {
 
-            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "DalbeTia.Dshk");
-            OtherLoader.OtherLoader.RegisterDirectLoad(basePath, "DalbeTia.Dshk", "", "", "dshk", "");
+            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), PluginInfo.PLUGIN_GUID);
+            OtherLoader.OtherLoader.RegisterDirectLoad(basePath, PluginInfo.PLUGIN_GUID, "", "", "dshk", "");
         }
     }
     static class PluginInfo { public const string PLUGIN_GUID = "DalbeTia.Dshk", PLUGIN_NAME = "Dshk", PLUGIN_VERSION = "1.0.0"; }
